@@ -22,6 +22,8 @@ namespace PDFwriter
             this.txt_birthday = new System.Windows.Forms.DateTimePicker();
             this.btn_export = new AltoControls.AltoButton();
             this.btn_clear = new AltoControls.DangerButton();
+            this.btn_savePDF = new AltoControls.AltoButton();
+            this.btn_cancel = new AltoControls.DangerButton();
             this.panel1 = new System.Windows.Forms.Panel();
             this.cb_IndustryOrSchool = new System.Windows.Forms.ComboBox();
             this.txt_note = new System.Windows.Forms.TextBox();
@@ -146,6 +148,7 @@ namespace PDFwriter
             // 
             // txt_birthday
             // 
+            this.txt_birthday.CustomFormat = "dd/MM/yyyy";
             this.txt_birthday.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txt_birthday.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txt_birthday.Location = new System.Drawing.Point(539, 110);
@@ -194,6 +197,48 @@ namespace PDFwriter
             this.btn_clear.Text = "Clear";
             this.btn_clear.Transparency = false;
             this.btn_clear.Click += new System.EventHandler(this.btn_clear_Click);
+            // 
+            // btn_savePDF
+            // 
+            this.btn_savePDF.Active1 = System.Drawing.Color.RoyalBlue;
+            this.btn_savePDF.Active2 = System.Drawing.Color.CornflowerBlue;
+            this.btn_savePDF.BackColor = System.Drawing.Color.Transparent;
+            this.btn_savePDF.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btn_savePDF.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold);
+            this.btn_savePDF.ForeColor = System.Drawing.Color.White;
+            this.btn_savePDF.Inactive1 = System.Drawing.Color.DeepSkyBlue;
+            this.btn_savePDF.Inactive2 = System.Drawing.Color.DodgerBlue;
+            this.btn_savePDF.Location = new System.Drawing.Point(302, 757);
+            this.btn_savePDF.Name = "btn_savePDF";
+            this.btn_savePDF.Radius = 10;
+            this.btn_savePDF.Size = new System.Drawing.Size(190, 40);
+            this.btn_savePDF.Stroke = false;
+            this.btn_savePDF.StrokeColor = System.Drawing.Color.Gray;
+            this.btn_savePDF.TabIndex = 198;
+            this.btn_savePDF.Text = "Save PDF";
+            this.btn_savePDF.Transparency = false;
+            this.btn_savePDF.Click += new System.EventHandler(this.btn_savePDF_Click);
+            // 
+            // btn_cancel
+            // 
+            this.btn_cancel.Active1 = System.Drawing.Color.FromArgb(255, 128, 128);
+            this.btn_cancel.Active2 = System.Drawing.Color.FromArgb(192, 0, 0);
+            this.btn_cancel.BackColor = System.Drawing.Color.Transparent;
+            this.btn_cancel.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btn_cancel.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold);
+            this.btn_cancel.ForeColor = System.Drawing.Color.White;
+            this.btn_cancel.Inactive1 = System.Drawing.Color.FromArgb(255, 192, 192);
+            this.btn_cancel.Inactive2 = System.Drawing.Color.Red;
+            this.btn_cancel.Location = new System.Drawing.Point(1071, 757);
+            this.btn_cancel.Name = "btn_cancel";
+            this.btn_cancel.Radius = 10;
+            this.btn_cancel.Size = new System.Drawing.Size(120, 40);
+            this.btn_cancel.Stroke = false;
+            this.btn_cancel.StrokeColor = System.Drawing.Color.Gray;
+            this.btn_cancel.TabIndex = 199;
+            this.btn_cancel.Text = "Cancel";
+            this.btn_cancel.Transparency = false;
+            this.btn_cancel.Click += new System.EventHandler(this.btn_cancel_Click);
             // 
             // panel1
             // 
@@ -300,6 +345,8 @@ namespace PDFwriter
             this.panel1.Controls.Add(this.lbl_receiveCode);
             this.panel1.Controls.Add(this.btn_clear);
             this.panel1.Controls.Add(this.btn_export);
+            this.panel1.Controls.Add(this.btn_savePDF);
+            this.panel1.Controls.Add(this.btn_cancel);
             this.panel1.Controls.Add(this.txt_birthday);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 0);
@@ -373,6 +420,7 @@ namespace PDFwriter
             this.cb_employmentStatus.Name = "cb_employmentStatus";
             this.cb_employmentStatus.Size = new System.Drawing.Size(262, 25);
             this.cb_employmentStatus.TabIndex = 190;
+            this.cb_employmentStatus.TextChanged += new System.EventHandler(this.cb_employmentStatus_TextChanged);
             // 
             // cb_reason
             // 
@@ -537,6 +585,7 @@ namespace PDFwriter
             // 
             // txt_agentExpiryDate
             // 
+            this.txt_agentExpiryDate.CustomFormat = "dd/MM/yyyy";
             this.txt_agentExpiryDate.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txt_agentExpiryDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txt_agentExpiryDate.Location = new System.Drawing.Point(541, 692);
@@ -557,6 +606,7 @@ namespace PDFwriter
             // 
             // txt_agentIssueDate
             // 
+            this.txt_agentIssueDate.CustomFormat = "dd/MM/yyyy";
             this.txt_agentIssueDate.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txt_agentIssueDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txt_agentIssueDate.Location = new System.Drawing.Point(129, 692);
@@ -1090,6 +1140,7 @@ namespace PDFwriter
             // 
             // txt_primaryIDExpiryDate
             // 
+            this.txt_primaryIDExpiryDate.CustomFormat = "dd/MM/yyyy";
             this.txt_primaryIDExpiryDate.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txt_primaryIDExpiryDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txt_primaryIDExpiryDate.Location = new System.Drawing.Point(752, 267);
@@ -1110,6 +1161,7 @@ namespace PDFwriter
             // 
             // txt_primaryIDIssueDate
             // 
+            this.txt_primaryIDIssueDate.CustomFormat = "dd/MM/yyyy";
             this.txt_primaryIDIssueDate.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txt_primaryIDIssueDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txt_primaryIDIssueDate.Location = new System.Drawing.Point(303, 269);
@@ -1385,6 +1437,8 @@ namespace PDFwriter
         private System.Windows.Forms.DateTimePicker txt_birthday;
         private AltoControls.AltoButton btn_export;
         private AltoControls.DangerButton btn_clear;
+        private AltoControls.AltoButton btn_savePDF;
+        private AltoControls.DangerButton btn_cancel;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TextBox txt_senderNation;
         private System.Windows.Forms.Label lbl_senderNation;

@@ -81,6 +81,8 @@ namespace PDFwriter
             txt_VISAExpiryDate.Text = p.VisaExpiryDate;
             if (p.IDIssueDate != DateTime.MinValue)
             {
+                txt_primaryIDIssueDate.CustomFormat = "dd/MM/yyyy";
+                txt_primaryIDExpiryDate.CustomFormat = "dd/MM/yyyy";
                 txt_primaryIDIssueDate.Text = p.IDIssueDate.ToString("dd/MM/yyyy");
                 // This must follow the issue date: setting the issue date fires
                 // txt_primaryIDIssueDate_ValueChanged, which overwrites the expiry with issue + 15
@@ -142,8 +144,8 @@ namespace PDFwriter
             txt_phone.Text = t.phone;
             txt_address.Text = t.address;
             txt_addressALT.Text = t.addressALT;
-            // Any IDType other than "CCCD", including the "" that SaveTransfer writes, loads into
-            // the VISA branch here. FillPerson instead reads "" as CCCD.
+            // Any IDType other than "CCCD" loads into the VISA branch here. FillPerson instead reads
+            // "" as CCCD.
             if(t.IDType=="CCCD")
             {
                 rd_CCCD.Checked = true;
@@ -258,6 +260,8 @@ namespace PDFwriter
             txt_primaryIDNumber.Text = "";
             txt_primaryIDIssueNation.Text = "Việt Nam";
             txt_IDIssuePlace.Text = "Cục Cảnh sát";
+            txt_primaryIDIssueDate.CustomFormat = "dd/MM/yyyy";
+            txt_primaryIDExpiryDate.CustomFormat = "dd/MM/yyyy";
             txt_primaryIDIssueDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
             txt_primaryIDExpiryDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
             txt_VISAType.Text = "";
@@ -547,8 +551,7 @@ namespace PDFwriter
             p.phone = txt_phone.Text;
             p.address = txt_address.Text;
             p.addressALT = txt_addressALT.Text;
-            // Only "CCCD" or "" is ever stored as the ID type.
-            p.IDType = rd_CCCD.Checked ? "CCCD" : "";
+            p.IDType = rd_CCCD.Checked ? "CCCD" : "VISA";
             p.IDNumber = txt_primaryIDNumber.Text;
             p.IDIssueNation = txt_primaryIDIssueNation.Text;
             if(txt_primaryIDIssueDate.Text!="" && txt_primaryIDIssueDate.Text != " ")
@@ -584,7 +587,7 @@ namespace PDFwriter
             t.phone = txt_phone.Text;
             t.address = txt_address.Text;
             t.addressALT = txt_addressALT.Text;
-            t.IDType = rd_CCCD.Checked ? "CCCD" : "";
+            t.IDType = rd_CCCD.Checked ? "CCCD" : "VISA";
             t.IDNumber = txt_primaryIDNumber.Text;
             t.IDIssueNation = txt_primaryIDIssueNation.Text;
             t.IDIssuePlace = txt_IDIssuePlace.Text;

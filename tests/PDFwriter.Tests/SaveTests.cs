@@ -1,0 +1,104 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PDFwriter.Tests
+{
+    /// <summary>
+    /// Saving customers and transfers, finding them again and editing them (jobs 2, 3, 6 and 8).
+    /// </summary>
+    public class SaveTests
+    {
+        public SaveTests()
+        {
+            Program.isLicensed = true;
+            Program.requireField = true;
+        }
+
+        public static string NewIDNumber()
+        {
+            return "0" + DateTime.Now.Ticks % 100000000000L;
+        }
+
+        // Every required field, and the fields a lookup restores from the last transfer.
+        public static void FillTransfer(FormNewTransfer form, string IDNumber, string name)
+        {
+            Ui.Type(form, "txt_receiveCode", "5551234567");
+            Ui.Type(form, "txt_senderNation", "Hoa Kỳ");
+            Ui.Type(form, "txt_city", "California");
+            Ui.Type(form, "txt_money", "1500");
+            Ui.Type(form, "txt_name", name);
+            Ui.Type(form, "txt_phone", "0901234567");
+            Ui.Type(form, "txt_address", "12 Lê Lợi, Quận 1");
+            Ui.Type(form, "txt_primaryIDNumber", IDNumber);
+            Ui.Type(form, "cb_employmentStatus", "Có việc làm");
+            Ui.Type(form, "cb_job", "Giáo viên-GD");
+            Ui.Type(form, "cb_IndustryOrSchool", "Giáo dục đào tạo");
+            Ui.Type(form, "txt_relationship", "Anh trai");
+            Ui.Type(form, "cb_reason", "Quà tặng");
+            Ui.Type(form, "cb_position", "Nhân viên");
+            Ui.Type(form, "txt_senderName", "John Nguyen");
+            Ui.Type(form, "txt_note", "Khách quen");
+        }
+
+        static FormNewTransfer SaveNew(string IDNumber, string name)
+        {
+            FormNewTransfer form = Ui.Open();
+            FillTransfer(form, IDNumber, name);
+            Assert.Empty(Ui.Click(form, "btn_save"));
+            Assert.True(form.IsDisposed);
+            return form;
+        }
+
+        [Fact]
+        public void ASavedTransferIsFoundAgainByIDNumber()
+        {
+            string number = NewIDNumber();
+            SaveNew(number, "Trần Thị Bích");
+            Assert.True(Program.modified);
+
+            FormNewTransfer form = Ui.Open();
+            Ui.Type(form, "txt_primaryIDNumber", number);
+            Ui.Click(form, "btn_search");
+            Assert.Equal("Trần Thị Bích", Ui.Text(form, "txt_name"));
+            Assert.Equal("12 Lê Lợi, Quận 1", Ui.Text(form, "txt_address"));
+            Assert.Equal("Giáo viên-GD", Ui.Text(form, "cb_job"));
+            Assert.Equal("Quà tặng", Ui.Text(form, "cb_reason"));
+            Assert.Equal("Nhân viên", Ui.Text(form, "cb_position"));
+            Assert.Equal("Khách quen", Ui.Text(form, "txt_note"));
+            form.Close();
+        }
+
+        [Fact]
+        public void SavingAfterALookupUpdatesThatCustomer()
+        {
+            string number = NewIDNumber();
+            SaveNew(number, "Lê Văn Tám");
+            Person first = PersonMgr.FindPerson(number);
+
+            FormNewTransfer form = Ui.Open();
+            Ui.Type(form, "txt_primaryIDNumber", number);
+            Ui.PressEnter(form, "txt_primaryIDNumber");
+            Ui.Type(form, "txt_phone", "0987654321");
+            // The lookup fills the customer; this transfer's own fields are still empty.
+            Assert.Equal(new[] { "Thiếu 1 hoặc nhiều trường: Mã số nhận tiền, Quốc gia gửi, Tiểu bang/Thành phố, "
+                + "Mối quan hệ với người gửi, Họ và tên người gửi. Bạn vẫn muốn lưu dữ liệu?" },
+                Ui.Click(form, "btn_save", DialogResult.OK));
+
+            Person again = PersonMgr.FindPerson(number);
+            Assert.Equal(first.id, again.id);
+            Assert.Equal("0987654321", again.phone);
+        }
+
+        [Fact]
+        public void AnUnknownIDNumberIsReported()
+        {
+            FormNewTransfer form = Ui.Open();
+            Ui.Type(form, "txt_primaryIDNumber", "X" + NewIDNumber());
+            Assert.Equal(new[] { "Không tìm thấy khách hàng có CCCD/CMND: " + Ui.Text(form, "txt_primaryIDNumber") },
+                Ui.PressEnter(form, "txt_primaryIDNumber"));
+            form.Close();
+        }
+    }
+}
