@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.Windows.Forms;
+using MySqlConnector;
 using Xunit;
 
 namespace PDFwriter.Tests
@@ -98,6 +101,112 @@ namespace PDFwriter.Tests
             Ui.Type(form, "txt_primaryIDNumber", "X" + NewIDNumber());
             Assert.Equal(new[] { "Không tìm thấy khách hàng có CCCD/CMND: " + Ui.Text(form, "txt_primaryIDNumber") },
                 Ui.PressEnter(form, "txt_primaryIDNumber"));
+            form.Close();
+        }
+    
+        [Fact]
+        public void SavingIsBehindTheLicenceAndAsksForMissingFields()
+        {
+            string number = NewIDNumber();
+            FormNewTransfer form = Ui.Open();
+            Ui.Type(form, "txt_primaryIDNumber", number);
+
+            Program.isLicensed = false;
+            Assert.Empty(Ui.Click(form, "btn_save", DialogResult.OK));
+            Assert.Null(PersonMgr.FindPerson(number));
+
+            Program.isLicensed = true;
+            List<string> shown = Ui.Click(form, "btn_save", DialogResult.Cancel);
+            Assert.StartsWith("Thiếu 1 hoặc nhiều trường: Mã số nhận tiền, Quốc gia gửi, ", Assert.Single(shown));
+            Assert.False(form.IsDisposed);
+            Assert.Null(PersonMgr.FindPerson(number));
+
+            Program.requireField = false;
+            Assert.Empty(Ui.Click(form, "btn_save"));
+            Assert.True(form.IsDisposed);
+            Assert.NotNull(PersonMgr.FindPerson(number));
+        }
+
+        [Fact]
+        public void ARefusedSaveIsReportedAndTheMessageClears()
+        {
+            FormNewTransfer form = Ui.Open();
+            FillTransfer(form, NewIDNumber(), new string('A', 300));
+            Ui.Click(form, "btn_save");
+            Assert.False(form.IsDisposed);
+            Assert.EndsWith("Lưu thất bại", Ui.Text(form, "lbl_message"));
+            DateTime until = DateTime.Now.AddSeconds(2.5);
+            while (DateTime.Now < until)
+                Application.DoEvents();
+            Assert.Equal("", Ui.Text(form, "lbl_message"));
+            form.Close();
+        }
+
+        [Fact]
+        public void ATransferOpenedByIdIsUpdatedNotDuplicated()
+        {
+            string number = NewIDNumber();
+            SaveNew(number, "Phạm Văn Đồng");
+            Person p = PersonMgr.FindPerson(number);
+            Transfer t = TransferMgr.GetLastTransfer(p.id.ToString());
+
+            FormNewTransfer form = Ui.Open(t.id.ToString());
+            Assert.Equal("Cập nhật giao dịch cũ", form.Text);
+            Assert.Equal("Phạm Văn Đồng", Ui.Text(form, "txt_name"));
+            Assert.Equal("5551234567", Ui.Text(form, "txt_receiveCode"));
+            Ui.Type(form, "txt_note", "Đã sửa");
+            Assert.Empty(Ui.Click(form, "btn_save"));
+
+            Transfer last = TransferMgr.GetLastTransfer(p.id.ToString());
+            Assert.Equal(t.id, last.id);
+            Assert.Equal("Đã sửa", last.note);
+            Assert.Equal(p.id, PersonMgr.FindPerson(number).id);
+        }
+
+        [Fact]
+        public void ClearDropsTheLoadedTransferAndRestoresTheDefaults()
+        {
+            string number = NewIDNumber();
+            SaveNew(number, "Võ Thị Sáu");
+            Person p = PersonMgr.FindPerson(number);
+            Transfer t = TransferMgr.GetLastTransfer(p.id.ToString());
+
+            FormNewTransfer form = Ui.Open(t.id.ToString());
+            Ui.Get<RadioButton>(form, "rd_VND").Checked = true;
+            Ui.Click(form, "btn_clear");
+            Assert.False(form.IsDisposed);
+            Assert.Equal("", Ui.Text(form, "txt_name"));
+            Assert.Equal("Việt Nam", Ui.Text(form, "txt_primaryIDIssueNation"));
+            Assert.Equal("Cục Cảnh sát", Ui.Text(form, "txt_IDIssuePlace"));
+            Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), Ui.Text(form, "txt_primaryIDIssueDate"));
+            Assert.True(Ui.Get<RadioButton>(form, "rd_CCCD").Checked);
+            Assert.True(Ui.Get<RadioButton>(form, "rd_USD").Checked);
+
+            FillTransfer(form, number, "Võ Thị Sáu");
+            Ui.Type(form, "txt_note", "Giao dịch mới");
+            Assert.Empty(Ui.Click(form, "btn_save"));
+            Transfer last = TransferMgr.GetLastTransfer(p.id.ToString());
+            Assert.NotEqual(t.id, last.id);
+            Assert.Equal("Khách quen", TransferMgr.GetTransfer(t.id.ToString()).note);
+            Assert.Equal(p.id, last.personID);
+        }
+
+        [Fact]
+        public void ADeniedCustomerTurnsThePanelRed()
+        {
+            string number = NewIDNumber();
+            SaveNew(number, "Đặng Văn Lâm");
+            using (MySqlConnection con = new MySqlConnection(ConfigurationManager.ConnectionStrings["PDFwriter"].ConnectionString))
+            using (MySqlCommand cmd = new MySqlCommand("UPDATE person SET denied=TRUE WHERE IDNumber=@n", con))
+            {
+                con.Open();
+                cmd.Parameters.AddWithValue("@n", number);
+                cmd.ExecuteNonQuery();
+            }
+            FormNewTransfer form = Ui.Open();
+            Ui.Type(form, "txt_primaryIDNumber", number);
+            Ui.Click(form, "btn_search");
+            Assert.Equal(Color.Red, Ui.Get<Panel>(form, "panel1").BackColor);
             form.Close();
         }
     }

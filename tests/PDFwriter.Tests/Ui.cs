@@ -94,7 +94,7 @@ namespace PDFwriter.Tests
                     {
                         timer.Stop();
                         foreach (Control c in f.Controls)
-                            if (c is ComboBox && c.Text.EndsWith(".pdf"))
+                            if (c is ComboBox && c.Text.EndsWith(".pdf") && !c.Text.StartsWith("*"))
                             {
                                 shown.Add(c.Text);
                                 c.Text = savePath ?? c.Text;
