@@ -81,8 +81,7 @@ namespace PDFwriter
             txt_VISAExpiryDate.Text = p.VisaExpiryDate;
             if (p.IDIssueDate != DateTime.MinValue)
             {
-                txt_primaryIDIssueDate.CustomFormat = "dd/MM/yyyy";
-                txt_primaryIDExpiryDate.CustomFormat = "dd/MM/yyyy";
+                SetIDDateFormat("dd/MM/yyyy");
                 txt_primaryIDIssueDate.Text = p.IDIssueDate.ToString("dd/MM/yyyy");
                 // This must follow the issue date: setting the issue date fires
                 // txt_primaryIDIssueDate_ValueChanged, which overwrites the expiry with issue + 15
@@ -93,11 +92,7 @@ namespace PDFwriter
             {
                 // A single-space custom format makes the picker show blank; SaveTransfer reads
                 // Text " " as "no date" and then leaves the stored dates unchanged.
-                txt_primaryIDIssueDate.CustomFormat = " ";
-                txt_primaryIDIssueDate.Format = DateTimePickerFormat.Custom;
-
-                txt_primaryIDExpiryDate.CustomFormat = " ";
-                txt_primaryIDExpiryDate.Format = DateTimePickerFormat.Custom;
+                SetIDDateFormat(" ");
             }
             cb_employmentStatus.Text = p.employmentStatus;
             txt_EmployerName.Text = p.employerName;
@@ -124,6 +119,18 @@ namespace PDFwriter
             if (p.denied)
             {
                 panel1.BackColor = System.Drawing.Color.Red;
+            }
+        }
+        /// <summary>
+        /// Sets the custom format of both ID date pickers; " " shows them blank. Mono repaints a
+        /// picker when its value changes but not its format, hence the Invalidate.
+        /// </summary>
+        private void SetIDDateFormat(string format)
+        {
+            foreach (DateTimePicker picker in new[] { txt_primaryIDIssueDate, txt_primaryIDExpiryDate })
+            {
+                picker.CustomFormat = format;
+                picker.Invalidate();
             }
         }
         public void FillTransfer(Transfer t)
@@ -260,8 +267,7 @@ namespace PDFwriter
             txt_primaryIDNumber.Text = "";
             txt_primaryIDIssueNation.Text = "Việt Nam";
             txt_IDIssuePlace.Text = "Cục Cảnh sát";
-            txt_primaryIDIssueDate.CustomFormat = "dd/MM/yyyy";
-            txt_primaryIDExpiryDate.CustomFormat = "dd/MM/yyyy";
+            SetIDDateFormat("dd/MM/yyyy");
             txt_primaryIDIssueDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
             txt_primaryIDExpiryDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
             txt_VISAType.Text = "";
