@@ -9,12 +9,6 @@ namespace PDFwriter.Tests
     /// </summary>
     public class FormRuleTests
     {
-        public FormRuleTests()
-        {
-            Program.isLicensed = true;
-            Program.requireField = true;
-        }
-
         [Fact]
         public void TypingCopiesAndStampsTheDependentFields()
         {

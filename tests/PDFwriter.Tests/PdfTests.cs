@@ -11,12 +11,6 @@ namespace PDFwriter.Tests
     /// </summary>
     public class PdfTests
     {
-        public PdfTests()
-        {
-            Program.isLicensed = true;
-            Program.requireField = true;
-        }
-
         static string NewPath()
         {
             return Path.Combine(Path.GetTempPath(), "pdfwriter-" + Guid.NewGuid().ToString("N") + ".pdf");

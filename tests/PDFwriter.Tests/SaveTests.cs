@@ -13,15 +13,9 @@ namespace PDFwriter.Tests
     /// </summary>
     public class SaveTests
     {
-        public SaveTests()
-        {
-            Program.isLicensed = true;
-            Program.requireField = true;
-        }
-
         public static string NewIDNumber()
         {
-            return "0" + DateTime.Now.Ticks % 100000000000L;
+            return "0" + ((uint)Guid.NewGuid().GetHashCode()).ToString("D10");
         }
 
         // Every required field, and the fields a lookup restores from the last transfer.
@@ -45,19 +39,19 @@ namespace PDFwriter.Tests
             Ui.Type(form, "txt_note", "Khách quen");
         }
 
-        static FormNewTransfer SaveNew(string IDNumber, string name)
+        static void SaveNew(string IDNumber, string name)
         {
             FormNewTransfer form = Ui.Open();
             FillTransfer(form, IDNumber, name);
             Assert.Empty(Ui.Click(form, "btn_save"));
             Assert.True(form.IsDisposed);
-            return form;
         }
 
         [Fact]
         public void ASavedTransferIsFoundAgainByIDNumber()
         {
             string number = NewIDNumber();
+            Program.modified = false;
             SaveNew(number, "Trần Thị Bích");
             Assert.True(Program.modified);
 

@@ -59,9 +59,12 @@ namespace PDFwriter.Tests
 
         /// <summary>
         /// A new form as the program shows it, or, with args, as Program.StartForm starts it.
+        /// Tests begin behind the licence check, with the missing-field question on.
         /// </summary>
         public static FormNewTransfer Open(params string[] args)
         {
+            Program.isLicensed = true;
+            Program.requireField = true;
             typeof(FormNewTransfer).GetField("m_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             FormNewTransfer form = Program.StartForm(args);
             form.Show();
