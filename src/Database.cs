@@ -52,27 +52,34 @@ namespace PDFwriter
         }
 
         /// <summary>
-        /// The first row that the query finds for @value, or null.
+        /// The first row that the query finds for @value, or null, also when the database fails.
         /// </summary>
         public static T Get<T>(string sql, string value) where T : class, new()
         {
-            using (MySqlConnection con = Open())
-            using (MySqlCommand cmd = new MySqlCommand(sql, con))
+            try
             {
-                cmd.Parameters.AddWithValue("@value", value);
-                using (MySqlDataReader reader = cmd.ExecuteReader())
+                using (MySqlConnection con = Open())
+                using (MySqlCommand cmd = new MySqlCommand(sql, con))
                 {
-                    if (!reader.Read())
-                        return null;
-                    T record = new T();
-                    foreach (FieldInfo f in typeof(T).GetFields())
+                    cmd.Parameters.AddWithValue("@value", value);
+                    using (MySqlDataReader reader = cmd.ExecuteReader())
                     {
-                        object v = reader[f.Name];
-                        if (v != DBNull.Value)
-                            f.SetValue(record, Convert.ChangeType(v, f.FieldType));
+                        if (!reader.Read())
+                            return null;
+                        T record = new T();
+                        foreach (FieldInfo f in typeof(T).GetFields())
+                        {
+                            object v = reader[f.Name];
+                            if (v != DBNull.Value)
+                                f.SetValue(record, Convert.ChangeType(v, f.FieldType));
+                        }
+                        return record;
                     }
-                    return record;
                 }
+            }
+            catch (DbException)
+            {
+                return null;
             }
         }
     }
