@@ -217,6 +217,7 @@ namespace PDFwriter
             this.btn_savePDF.TabIndex = 198;
             this.btn_savePDF.Text = "Save PDF";
             this.btn_savePDF.Transparency = false;
+            this.btn_savePDF.Visible = false;
             this.btn_savePDF.Click += new System.EventHandler(this.btn_savePDF_Click);
             // 
             // btn_cancel

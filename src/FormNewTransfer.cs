@@ -174,10 +174,10 @@ namespace PDFwriter
                 txt_VISANumber.Text = t.VisaNumber;
                 txt_VISAIssueDate.Text = t.VisaIssueDate;
                 txt_VISAExpiryDate.Text = t.VisaExpiryDate;
-                // Empty Text resets a DateTimePicker to today rather than blanking it, and the
-                // issue-date change then refires the 15-year expiry handler.
-                txt_primaryIDIssueDate.Text = String.Empty;
-                txt_primaryIDExpiryDate.Text = String.Empty;
+                txt_primaryIDNumber.Text = t.IDNumber;
+                txt_primaryIDIssueNation.Text = t.IDIssueNation;
+                // Blank ID dates, as FillPerson shows them; a save then keeps the stored dates.
+                SetIDDateFormat(" ");
                 txt_IDIssuePlace.Text = "";
             }
             
@@ -224,6 +224,7 @@ namespace PDFwriter
             txt_note.Text = t.note;
             // The title marks that an existing transaction is being edited.
             this.Text = "Cập nhật giao dịch cũ";
+            btn_savePDF.Visible = true;
         }
         private void btn_clear_Click(object sender, EventArgs e)
         {
@@ -231,6 +232,7 @@ namespace PDFwriter
             // create a new transfer, instead of overwriting the loaded records.
             m_person = null;
             m_transfer = null;
+            btn_savePDF.Visible = false;
             ClearControl();
         }
 
@@ -299,6 +301,8 @@ namespace PDFwriter
             txt_date.Text = "";
             txt_time.Text = "";
             cb_job.Text = "";
+            cb_position.Text = "";
+            txt_note.Text = "";
             rd_USD.Checked = true;
 
         }
@@ -560,6 +564,7 @@ namespace PDFwriter
             p.IDType = rd_CCCD.Checked ? "CCCD" : "VISA";
             p.IDNumber = txt_primaryIDNumber.Text;
             p.IDIssueNation = txt_primaryIDIssueNation.Text;
+            p.IDIssuePlace = txt_IDIssuePlace.Text;
             if(txt_primaryIDIssueDate.Text!="" && txt_primaryIDIssueDate.Text != " ")
                  p.IDIssueDate = txt_primaryIDIssueDate.Value;
             if (txt_primaryIDExpiryDate.Text != "" && txt_primaryIDExpiryDate.Text != " ")

@@ -77,6 +77,7 @@ namespace PDFwriter.Tests
             SaveTests.FillTransfer(form, number, "Kim Min Jae");
             Ui.Get<RadioButton>(form, "rd_visa").Checked = true;
             Ui.Type(form, "txt_VISANumber", "M7654321");
+            Ui.Type(form, "txt_primaryIDIssueNation", "Hàn Quốc");
             Ui.Click(form, "btn_save");
 
             form = Ui.Open();
@@ -84,8 +85,20 @@ namespace PDFwriter.Tests
             Ui.Click(form, "btn_search");
             Assert.True(Ui.Get<RadioButton>(form, "rd_visa").Checked);
             Assert.Equal("M7654321", Ui.Text(form, "txt_VISANumber"));
-            Assert.Equal("VISA", TransferMgr.GetLastTransfer(PersonMgr.FindPerson(number).id.ToString()).IDType);
+            Person p = PersonMgr.FindPerson(number);
+            Transfer t = TransferMgr.GetLastTransfer(p.id.ToString());
+            Assert.Equal("VISA", t.IDType);
             form.Close();
+
+            // Opened by id, a VISA transfer keeps its ID number and stored ID dates when saved.
+            form = Ui.Open(t.id.ToString());
+            Assert.Equal(number, Ui.Text(form, "txt_primaryIDNumber"));
+            Assert.Equal("Hàn Quốc", Ui.Text(form, "txt_primaryIDIssueNation"));
+            Assert.Equal(" ", Ui.Text(form, "txt_primaryIDIssueDate"));
+            Assert.Empty(Ui.Click(form, "btn_save"));
+            Person again = PersonMgr.FindPerson(number);
+            Assert.Equal(p.IDIssueDate, again.IDIssueDate);
+            Assert.Equal(number, TransferMgr.GetTransfer(t.id.ToString()).IDNumber);
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace PDFwriter.Tests
@@ -51,11 +52,13 @@ namespace PDFwriter.Tests
             string number = SaveTests.NewIDNumber();
             string path = NewPath();
             FormNewTransfer form = Ui.Open();
+            Assert.False(Ui.Get<Control>(form, "btn_savePDF").Visible);
             SaveTests.FillTransfer(form, number, "Hồ Văn Út");
             Ui.Click(form, "btn_save");
             Transfer t = TransferMgr.GetLastTransfer(PersonMgr.FindPerson(number).id.ToString());
 
             form = Ui.Open(t.id.ToString());
+            Assert.True(Ui.Get<Control>(form, "btn_savePDF").Visible);
             Assert.Equal(new[] { number + "_Hồ_Văn_Út.pdf" }, Ui.Click(form, "btn_savePDF", savePath: path));
             Assert.Contains("Hồ Văn Út", PdfText(path));
             Assert.False(form.IsDisposed);

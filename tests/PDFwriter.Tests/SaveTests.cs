@@ -29,6 +29,7 @@ namespace PDFwriter.Tests
             Ui.Type(form, "txt_phone", "0901234567");
             Ui.Type(form, "txt_address", "12 Lê Lợi, Quận 1");
             Ui.Type(form, "txt_primaryIDNumber", IDNumber);
+            Ui.Type(form, "txt_IDIssuePlace", "Cục Cảnh sát QLHC về TTXH");
             Ui.Type(form, "cb_employmentStatus", "Có việc làm");
             Ui.Type(form, "cb_job", "Giáo viên-GD");
             Ui.Type(form, "cb_IndustryOrSchool", "Giáo dục đào tạo");
@@ -60,6 +61,7 @@ namespace PDFwriter.Tests
             Ui.Click(form, "btn_search");
             Assert.Equal("Trần Thị Bích", Ui.Text(form, "txt_name"));
             Assert.Equal("12 Lê Lợi, Quận 1", Ui.Text(form, "txt_address"));
+            Assert.Equal("Cục Cảnh sát QLHC về TTXH", Ui.Text(form, "txt_IDIssuePlace"));
             Assert.Equal("Giáo viên-GD", Ui.Text(form, "cb_job"));
             Assert.Equal("Quà tặng", Ui.Text(form, "cb_reason"));
             Assert.Equal("Nhân viên", Ui.Text(form, "cb_position"));
@@ -169,7 +171,10 @@ namespace PDFwriter.Tests
             Ui.Get<RadioButton>(form, "rd_VND").Checked = true;
             Ui.Click(form, "btn_clear");
             Assert.False(form.IsDisposed);
+            Assert.False(Ui.Get<Control>(form, "btn_savePDF").Visible);
             Assert.Equal("", Ui.Text(form, "txt_name"));
+            Assert.Equal("", Ui.Text(form, "cb_position"));
+            Assert.Equal("", Ui.Text(form, "txt_note"));
             Assert.Equal("Việt Nam", Ui.Text(form, "txt_primaryIDIssueNation"));
             Assert.Equal("Cục Cảnh sát", Ui.Text(form, "txt_IDIssuePlace"));
             Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), Ui.Text(form, "txt_primaryIDIssueDate"));
