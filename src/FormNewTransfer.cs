@@ -151,13 +151,13 @@ namespace PDFwriter
             txt_phone.Text = t.phone;
             txt_address.Text = t.address;
             txt_addressALT.Text = t.addressALT;
+            txt_primaryIDNumber.Text = t.IDNumber;
+            txt_primaryIDIssueNation.Text = t.IDIssueNation;
             // Any IDType other than "CCCD" loads into the VISA branch here. FillPerson instead reads
             // "" as CCCD.
             if(t.IDType=="CCCD")
             {
                 rd_CCCD.Checked = true;
-                txt_primaryIDNumber.Text = t.IDNumber;
-                txt_primaryIDIssueNation.Text = t.IDIssueNation;
                 txt_IDIssuePlace.Text = t.IDIssuePlace;
                 if(t.IDIssueDate!= DateTime.MinValue)
                 {
@@ -174,8 +174,6 @@ namespace PDFwriter
                 txt_VISANumber.Text = t.VisaNumber;
                 txt_VISAIssueDate.Text = t.VisaIssueDate;
                 txt_VISAExpiryDate.Text = t.VisaExpiryDate;
-                txt_primaryIDNumber.Text = t.IDNumber;
-                txt_primaryIDIssueNation.Text = t.IDIssueNation;
                 // Blank ID dates, as FillPerson shows them; a save then keeps the stored dates.
                 SetIDDateFormat(" ");
                 txt_IDIssuePlace.Text = "";
