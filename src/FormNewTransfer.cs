@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PDFwriter
@@ -208,9 +209,10 @@ namespace PDFwriter
                 txt_agentIssueDate.Text = t.agentIDIssueDate.ToString("dd/MM/yyyy");
                 txt_agentExpiryDate.Text = t.agentIDExpiryDate.ToString("dd/MM/yyyy");
             }
+            // This must precede the date and time: txt_operatorID_TextChanged re-stamps them.
+            txt_operatorID.Text = t.operatorID;
             txt_date.Text = t.date.ToString("dd/MM/yyyy");
             txt_time.Text = t.time.ToString("HH:mm");
-            txt_operatorID.Text = t.operatorID;
             cb_job.Text = t.job;
             // Any other currency leaves the radios as they are.
             if (t.currency == "VND")
@@ -308,6 +310,8 @@ namespace PDFwriter
 
         private void txt_primaryIDIssueDate_ValueChanged(object sender, EventArgs e)
         {
+            // A date picked in a blank picker shows, is copied to the agent and is saved.
+            SetIDDateFormat("dd/MM/yyyy");
             DateTime t = txt_primaryIDIssueDate.Value;
             // Example: an issue date of 10/03/2021 gives an expiry of 10/03/2036. AddYears moves
             // 29 February to 28 February.
@@ -399,8 +403,8 @@ namespace PDFwriter
 
         /// <summary>
         /// When VISA is checked, editing the employment status copies the VISA fields into the
-        /// agent ID fields. The agent pickers parse the free-text VISA dates, so text they cannot
-        /// parse as a date raises an error.
+        /// agent ID fields. The agent pickers take a free-text VISA date only as dd/MM/yyyy (empty
+        /// gives today); other text leaves them as they are.
         /// </summary>
         private void cb_employmentStatus_TextChanged(object sender, EventArgs e)
         {
@@ -408,8 +412,11 @@ namespace PDFwriter
             {
                 txt_agentIDType.Text = txt_VISAType.Text;
                 txt_agentIDNumber.Text = txt_VISANumber.Text;
-                txt_agentIssueDate.Text = txt_VISAIssueDate.Text;
-                txt_agentExpiryDate.Text = txt_VISAExpiryDate.Text; 
+                DateTime d;
+                if (txt_VISAIssueDate.Text == "" || DateTime.TryParseExact(txt_VISAIssueDate.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                    txt_agentIssueDate.Text = txt_VISAIssueDate.Text;
+                if (txt_VISAExpiryDate.Text == "" || DateTime.TryParseExact(txt_VISAExpiryDate.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                    txt_agentExpiryDate.Text = txt_VISAExpiryDate.Text; 
                 
             }
         }
@@ -432,6 +439,7 @@ namespace PDFwriter
                     Util.AddText("WU.pdf", path, m_transfer);
                 }
             }
+            f.Dispose();
         }
 
         public void PrintError(string message)
@@ -677,6 +685,7 @@ namespace PDFwriter
                     }
                 }
             }
+            f.Dispose();
         }
     }
 }

@@ -66,6 +66,9 @@ namespace PDFwriter.Tests
             Assert.Equal("N1234567", Ui.Text(form, "txt_agentIDNumber"));
             Assert.Equal("01/02/2024", Ui.Text(form, "txt_agentIssueDate"));
             Assert.Equal("01/02/2026", Ui.Text(form, "txt_agentExpiryDate"));
+            Ui.Type(form, "txt_VISAExpiryDate", "không thời hạn");
+            Ui.Type(form, "cb_employmentStatus", "Có việc làm");
+            Assert.Equal("01/02/2026", Ui.Text(form, "txt_agentExpiryDate"));
             form.Close();
         }
 
@@ -113,6 +116,9 @@ namespace PDFwriter.Tests
             Ui.Type(form, "txt_primaryIDNumber", undated.IDNumber);
             Ui.Click(form, "btn_search");
             Assert.Equal(" ", Ui.Text(form, "txt_primaryIDIssueDate"));
+            Ui.Get<DateTimePicker>(form, "txt_primaryIDIssueDate").Value = new DateTime(2022, 6, 7);
+            Assert.Equal("07/06/2022", Ui.Text(form, "txt_agentIssueDate"));
+            Assert.Equal("07/06/2037", Ui.Text(form, "txt_primaryIDExpiryDate"));
 
             Ui.Type(form, "txt_primaryIDNumber", dated.IDNumber);
             Ui.Click(form, "btn_search");

@@ -151,7 +151,13 @@ namespace PDFwriter.Tests
             Assert.Equal("Phạm Văn Đồng", Ui.Text(form, "txt_name"));
             Assert.Equal("5551234567", Ui.Text(form, "txt_receiveCode"));
             Ui.Type(form, "txt_note", "Đã sửa");
+            Ui.Type(form, "txt_operatorID", "NV01");
+            Ui.Type(form, "txt_date", "01/12/2025");
             Assert.Empty(Ui.Click(form, "btn_save"));
+            // Opened again, the stored date is not re-stamped by the operator ID.
+            form = Ui.Open(t.id.ToString());
+            Assert.Equal("01/12/2025", Ui.Text(form, "txt_date"));
+            form.Close();
 
             Transfer last = TransferMgr.GetLastTransfer(p.id.ToString());
             Assert.Equal(t.id, last.id);
