@@ -27,9 +27,9 @@ namespace PDFwriter
             this.panel1 = new System.Windows.Forms.Panel();
             this.cb_IndustryOrSchool = new System.Windows.Forms.ComboBox();
             this.txt_note = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lbl_note = new System.Windows.Forms.Label();
             this.cb_position = new System.Windows.Forms.ComboBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbl_position = new System.Windows.Forms.Label();
             this.cb_job = new System.Windows.Forms.ComboBox();
             this.cb_employmentStatus = new System.Windows.Forms.ComboBox();
             this.cb_reason = new System.Windows.Forms.ComboBox();
@@ -246,9 +246,9 @@ namespace PDFwriter
             this.panel1.BackColor = System.Drawing.Color.FromArgb(0, 148, 188);
             this.panel1.Controls.Add(this.cb_IndustryOrSchool);
             this.panel1.Controls.Add(this.txt_note);
-            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.lbl_note);
             this.panel1.Controls.Add(this.cb_position);
-            this.panel1.Controls.Add(this.label1);
+            this.panel1.Controls.Add(this.lbl_position);
             this.panel1.Controls.Add(this.cb_job);
             this.panel1.Controls.Add(this.cb_employmentStatus);
             this.panel1.Controls.Add(this.cb_reason);
@@ -373,16 +373,16 @@ namespace PDFwriter
             this.txt_note.Size = new System.Drawing.Size(439, 53);
             this.txt_note.TabIndex = 195;
             // 
-            // label2
+            // lbl_note
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Segoe UI", 10F);
-            this.label2.ForeColor = System.Drawing.Color.White;
-            this.label2.Location = new System.Drawing.Point(595, 489);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(56, 19);
-            this.label2.TabIndex = 194;
-            this.label2.Text = "Ghi chú";
+            this.lbl_note.AutoSize = true;
+            this.lbl_note.Font = new System.Drawing.Font("Segoe UI", 10F);
+            this.lbl_note.ForeColor = System.Drawing.Color.White;
+            this.lbl_note.Location = new System.Drawing.Point(595, 489);
+            this.lbl_note.Name = "lbl_note";
+            this.lbl_note.Size = new System.Drawing.Size(56, 19);
+            this.lbl_note.TabIndex = 194;
+            this.lbl_note.Text = "Ghi chú";
             // 
             // cb_position
             // 
@@ -393,16 +393,16 @@ namespace PDFwriter
             this.cb_position.Size = new System.Drawing.Size(262, 25);
             this.cb_position.TabIndex = 193;
             // 
-            // label1
+            // lbl_position
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Segoe UI", 10F);
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(13, 487);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(99, 19);
-            this.label1.TabIndex = 192;
-            this.label1.Text = "Vị trí công việc";
+            this.lbl_position.AutoSize = true;
+            this.lbl_position.Font = new System.Drawing.Font("Segoe UI", 10F);
+            this.lbl_position.ForeColor = System.Drawing.Color.White;
+            this.lbl_position.Location = new System.Drawing.Point(13, 487);
+            this.lbl_position.Name = "lbl_position";
+            this.lbl_position.Size = new System.Drawing.Size(99, 19);
+            this.lbl_position.TabIndex = 192;
+            this.lbl_position.Text = "Vị trí công việc";
             // 
             // cb_job
             // 
@@ -1541,8 +1541,8 @@ namespace PDFwriter
         private System.Windows.Forms.ComboBox cb_employmentStatus;
         private System.Windows.Forms.ComboBox cb_job;
         private System.Windows.Forms.ComboBox cb_position;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lbl_position;
+        private System.Windows.Forms.Label lbl_note;
         private System.Windows.Forms.TextBox txt_note;
         private System.Windows.Forms.ComboBox cb_IndustryOrSchool;
     }
