@@ -33,11 +33,11 @@ namespace PDFwriter
             // from these lists still display.
             cb_employmentStatus.Items.AddRange(statuses);
 
-            string[] jobs1 = { "Không việc làm", "Nội trợ-giữ trẻ", "Lao động PT-NN", "Lao động PT-SX","Lao động PT-XD","CNTT-KT", "Bán lẻ", "Nghỉ hưu", "Tự làm việc", "CV trang điểm", "NV văn phòng", "Giúp việc", "NV nhà hàng KS-DV giải trí","Tài xế","NV hàng không -  hàng hải", "Văn nghệ sĩ – VĐV", "CN viên chức-NV chính phủ", "Giáo viên-GD", "Sinh viên" };
-            cb_job.Items.AddRange(jobs1);
+            string[] jobs = { "Không việc làm", "Nội trợ-giữ trẻ", "Lao động PT-NN", "Lao động PT-SX","Lao động PT-XD","CNTT-KT", "Bán lẻ", "Nghỉ hưu", "Tự làm việc", "CV trang điểm", "NV văn phòng", "Giúp việc", "NV nhà hàng KS-DV giải trí","Tài xế","NV hàng không -  hàng hải", "Văn nghệ sĩ – VĐV", "CN viên chức-NV chính phủ", "Giáo viên-GD", "Sinh viên" };
+            cb_job.Items.AddRange(jobs);
 
-            string[] reason1 = { "Chi phí hỗ trợ gia đình","Tiết kiệm - đầu tư","Quà tặng","Giao dịch TT hàng hóa-dv-thương mại","Chi phí đi lại","Phí giáo dục","Thuê – thế chấp","TT từ thiện – trợ cấp","Lương – tiền công" };
-            cb_reason.Items.AddRange(reason1);
+            string[] reasons = { "Chi phí hỗ trợ gia đình","Tiết kiệm - đầu tư","Quà tặng","Giao dịch TT hàng hóa-dv-thương mại","Chi phí đi lại","Phí giáo dục","Thuê – thế chấp","TT từ thiện – trợ cấp","Lương – tiền công" };
+            cb_reason.Items.AddRange(reasons);
 
             string[] positions = { "Làm chủ","Nhân viên", "Chuyên viên/ Giám sát", "Quản lý /điều hành" };
             cb_position.Items.AddRange(positions);
@@ -585,7 +585,7 @@ namespace PDFwriter
             p.countryOfBirth = txt_CountryOfBirth.Text;
             p.countryOfCitizen = txt_countryOfCitizen.Text;            
             p.job = cb_job.Text;
-            bool ok = p.Save();
+            bool personSaved = p.Save();
             m_person = p;
             // save transfer
             Transfer t = m_transfer;
@@ -651,11 +651,11 @@ namespace PDFwriter
             t.position = cb_position.Text; //position
             t.business = cb_IndustryOrSchool.Text; //business
             t.note = txt_note.Text;
-            bool ok1 = t.Save();
+            bool transferSaved = t.Save();
             m_transfer = t;
             // The transfer is saved even if the person save failed; either failure reports "Lưu
             // thất bại" and returns false.
-            if(ok && ok1)
+            if(personSaved && transferSaved)
             {
                 PrintSuccess("Lưu thành công");
                 return true;
