@@ -312,10 +312,9 @@ namespace PDFwriter
         {
             // A date picked in a blank picker shows, is copied to the agent and is saved.
             SetIDDateFormat("dd/MM/yyyy");
-            DateTime t = txt_primaryIDIssueDate.Value;
             // Example: an issue date of 10/03/2021 gives an expiry of 10/03/2036. AddYears moves
             // 29 February to 28 February.
-            txt_primaryIDExpiryDate.Value = t.AddYears(15);
+            txt_primaryIDExpiryDate.Value = txt_primaryIDIssueDate.Value.AddYears(15);
             // Agent ID fields follow the recipient's CCCD only; VISA data is copied in
             // cb_employmentStatus_TextChanged.
             if (rd_CCCD.Checked)
